@@ -133,5 +133,121 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 			Assert.True(heading.IsDisposed);
 			Assert.Null(heading.Container);
 		}
+
+		[Fact]
+		public void ToolbarShowsTheFormsButtonsEnabledAndExpandFoldsTheHeader()
+		{
+			using (FrmCustomerMaintain form = Open("tpBasicInfo"))
+			{
+				System.Windows.Forms.ToolStrip toolBar = Find<System.Windows.Forms.ToolStrip>(form, "toolBar");
+				System.Windows.Forms.Control panel = Find<System.Windows.Forms.Control>(form, "ikPanel2");
+				Assert.Equal(
+					new[] { "btnModify", "btnDelete", "btnEmpty", "btnSubmit", "sepOne", "btnFirst", "btnPrevious", "btnNext", "btnLast", "sepTwo", "btnPrint", "btnExpand" },
+					toolBar.Items.Cast<System.Windows.Forms.ToolStripItem>().Where(item => item.Available).Select(item => item.Name));
+				Assert.All(toolBar.Items.OfType<System.Windows.Forms.ToolStripButton>(), button => Assert.True(button.Enabled, button.Name));
+				int height = panel.Height;
+				toolBar.Items["btnExpand"].PerformClick();
+				Assert.Equal(toolBar.Height, panel.Height);
+				toolBar.Items["btnExpand"].PerformClick();
+				Assert.Equal(height, panel.Height);
+				Assert.True(Find<System.Windows.Forms.Control>(form, "txtCustomerName").Bottom <= height);
+			}
+		}
+
+		[Fact]
+		public void HeaderTakesDateNumberAndCodeButNotTheNames()
+		{
+			using (FrmCustomerMaintain form = Open("tpBasicInfo"))
+			{
+				AssertTakesInput(Find<System.Windows.Forms.Control>(form, "dtpDate"), TextOf(Find<System.Windows.Forms.Control>(form, "tbNo")), TextOf(Find<System.Windows.Forms.Control>(form, "tbCustomerNo")));
+				AssertReadOnly(FindAll(form, "txtCustomerShortName", "txtCustomerName"));
+			}
+		}
+
+		[Fact]
+		public void BasicTabTakesContactsButNotTheRecordStamps()
+		{
+			using (FrmCustomerMaintain form = Open("tpBasicInfo"))
+			{
+				AssertTakesInput(FindAll(form, "txtPrincipal", "txtLinkman", "txtFax", "txtPurchaser", "txtTele", "txtSendAddr", "txtInvoiceAdress"));
+				AssertReadOnly(FindAll(form, "txtCreator", "txtLastModUser", "dtCreateDate", "dtLastModDate"));
+			}
+		}
+
+		[Fact]
+		public void DetailTabTakesFiguresAndWorkTypesAboveTheLatheGrid()
+		{
+			using (FrmCustomerMaintain form = Open("tpDetail"))
+			{
+				AssertTakesInput(FindAll(form, "txtBeginYear", "txtEmplNum", "txtAccountLastYear", "txtAccountThisYear"));
+				Assert.Equal("万", Find<System.Windows.Forms.Control>(form, "ikLabel8").Text);
+				Assert.Equal("万", Find<System.Windows.Forms.Control>(form, "ikLabel10").Text);
+				System.Windows.Forms.CheckBox[] types = FindAll(form, "ckProduct", "ckSpecial", "ckNormal").Cast<System.Windows.Forms.CheckBox>().ToArray();
+				for (int mask = 0; mask < 8; mask++)
+				{
+					for (int i = 0; i < 3; i++)
+					{
+						types[i].Checked = (mask & (1 << i)) != 0;
+					}
+					Assert.Equal(Enumerable.Range(0, 3).Select(i => (mask & (1 << i)) != 0), types.Select(box => box.Checked));
+				}
+				System.Windows.Forms.DataGrid grid = Find<System.Windows.Forms.DataGrid>(form, "dgInvoice");
+				System.Windows.Forms.TabPage page = Find<System.Windows.Forms.TabPage>(form, "tpDetail");
+				Assert.Equal(Find<System.Windows.Forms.Control>(form, "ikPanel4").Bottom, grid.Top);
+				Assert.Equal(page.ClientSize.Height, grid.Bottom);
+				Assert.Equal(page.ClientSize.Width, grid.Width);
+				Assert.Equal("车床", grid.CaptionText);
+				System.Windows.Forms.DataGridColumnStyle[] columns = grid.TableStyles[0].GridColumnStyles.Cast<System.Windows.Forms.DataGridColumnStyle>().ToArray();
+				Assert.Equal(new[] { "", "车床类型", "厂牌", "型号", "数量" }, columns.Select(column => column.HeaderText));
+				Assert.Equal(30, columns[0].Width);
+				Assert.True(((Infoking.BizPeri.Windows.Control.IKDataGridComboBoxColumn)columns[1]).DropDownList);
+			}
+		}
+
+		[Fact]
+		public void ProductionTabTakesMultilineTextAndIndependentCategories()
+		{
+			using (FrmCustomerMaintain form = Open("tbProduct"))
+			{
+				foreach (string name in new[] { "txtProductType", "txtSY", "txtWX" })
+				{
+					System.Windows.Forms.TextBox box = Find<System.Windows.Forms.TextBox>(form, name);
+					Send(box, 0x102, 'A', 0);
+					Send(box, 0x102, '\r', 0);
+					Send(box, 0x102, 'b', 0);
+					Assert.Equal(new[] { "A", "b" }, box.Lines);
+				}
+				System.Windows.Forms.CheckBox[] categories = Enumerable.Range(1, 13).Select(i => Find<System.Windows.Forms.CheckBox>(form, "ckType" + i)).ToArray();
+				foreach (System.Windows.Forms.CheckBox category in categories)
+				{
+					category.Checked = true;
+					Assert.Equal(categories.Select(box => box == category), categories.Select(box => box.Checked));
+					category.Checked = false;
+				}
+				System.Windows.Forms.Button add = Find<System.Windows.Forms.Button>(form, "btnAdd");
+				Assert.Equal("从选项添加", add.Text);
+				Assert.True(add.Visible);
+			}
+		}
+
+		[Fact]
+		public void QuestionsTabStacksCurrentProblemsAboveOtherProblems()
+		{
+			using (FrmCustomerMaintain form = Open("tbQuestion"))
+			{
+				// 264 high as designed, scaled as the form scaled the 144-high header to the font.
+				double height = 264.0 * Find<System.Windows.Forms.Control>(form, "ikPanel2").Height / 144;
+				System.Windows.Forms.DataGrid current = Find<System.Windows.Forms.DataGrid>(form, "dgCurrentQuestion");
+				System.Windows.Forms.DataGrid other = Find<System.Windows.Forms.DataGrid>(form, "dgOtherQuestion");
+				System.Drawing.Rectangle area = Find<System.Windows.Forms.TabPage>(form, "tbQuestion").DisplayRectangle;
+				Assert.Equal("现有加工问题", current.CaptionText);
+				Assert.Equal("其他问题", other.CaptionText);
+				Assert.Equal(area.Top, current.Top);
+				Assert.Equal(other.Top, current.Bottom);
+				Assert.Equal(area.Bottom, other.Bottom);
+				Assert.Equal(System.Windows.Forms.DockStyle.Bottom, other.Dock);
+				Assert.InRange(other.Height, height - 1, height + 1);
+			}
+		}
 	}
 }
