@@ -22,7 +22,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		/// Grid of lathes owned: type from a drop-down list, brand, model and quantity, after a
 		/// 30-wide first column.
 		/// </summary>
-		private Infoking.BizPeri.Windows.Control.IKDataGridEx dgInvoice;
+		private Infoking.BizPeri.Windows.Control.IKDataGridEx dgLathe;
 		private Infoking.Common.Windows.Control.IKPanel ikPanel4;
 		private Infoking.Common.Windows.Control.IKLabel lbAccount;
 		private Infoking.Common.Windows.Control.IKTextBox txtBeginYear;
@@ -210,7 +210,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikLabel5 = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel15 = new Infoking.Common.Windows.Control.IKLabel();
 			this.tpDetail = new System.Windows.Forms.TabPage();
-			this.dgInvoice = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
+			this.dgLathe = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
 			this.ikDataGridTableStyle1 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
 			this.ikDataGridTextBoxColumn1 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
 			this.ikDataGridComboBoxColumn1 = new Infoking.BizPeri.Windows.Control.IKDataGridComboBoxColumn();
@@ -265,7 +265,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tcOperMan.SuspendLayout();
 			this.tpBasicInfo.SuspendLayout();
 			this.tpDetail.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.dgInvoice)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.dgLathe)).BeginInit();
 			this.ikPanel4.SuspendLayout();
 			this.tbProduct.SuspendLayout();
 			this.tbQuestion.SuspendLayout();
@@ -678,7 +678,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// 
 			// tpDetail
 			// 
-			this.tpDetail.Controls.Add(this.dgInvoice);
+			this.tpDetail.Controls.Add(this.dgLathe);
 			this.tpDetail.Controls.Add(this.ikPanel4);
 			this.tpDetail.Location = new System.Drawing.Point(4, 24);
 			this.tpDetail.Name = "tpDetail";
@@ -688,30 +688,30 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tpDetail.UseVisualStyleBackColor = true;
 			this.tpDetail.Visible = false;
 			// 
-			// dgInvoice
+			// dgLathe
 			// 
-			this.dgInvoice.BackgroundColor = System.Drawing.SystemColors.Window;
-			this.dgInvoice.CaptionBackColor = System.Drawing.Color.FromArgb(((System.Byte)(142)), ((System.Byte)(187)), ((System.Byte)(242)));
-			this.dgInvoice.CaptionFont = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
-			this.dgInvoice.CaptionForeColor = System.Drawing.Color.White;
-			this.dgInvoice.CaptionText = "车床";
-			this.dgInvoice.DataMember = "";
-			this.dgInvoice.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.dgInvoice.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-			this.dgInvoice.Location = new System.Drawing.Point(0, 119);
-			this.dgInvoice.Name = "dgInvoice";
-			this.dgInvoice.NoMember = null;
-			this.dgInvoice.RowBeginIndex = 1;
-			this.dgInvoice.RowHeaderCheck = true;
-			this.dgInvoice.ShowRowIndex = true;
-			this.dgInvoice.Size = new System.Drawing.Size(674, 288);
-			this.dgInvoice.TabIndex = 1;
-			this.dgInvoice.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
+			this.dgLathe.BackgroundColor = System.Drawing.SystemColors.Window;
+			this.dgLathe.CaptionBackColor = System.Drawing.Color.FromArgb(((System.Byte)(142)), ((System.Byte)(187)), ((System.Byte)(242)));
+			this.dgLathe.CaptionFont = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.dgLathe.CaptionForeColor = System.Drawing.Color.White;
+			this.dgLathe.CaptionText = "车床";
+			this.dgLathe.DataMember = "";
+			this.dgLathe.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.dgLathe.HeaderForeColor = System.Drawing.SystemColors.ControlText;
+			this.dgLathe.Location = new System.Drawing.Point(0, 119);
+			this.dgLathe.Name = "dgLathe";
+			this.dgLathe.NoMember = null;
+			this.dgLathe.RowBeginIndex = 1;
+			this.dgLathe.RowHeaderCheck = true;
+			this.dgLathe.ShowRowIndex = true;
+			this.dgLathe.Size = new System.Drawing.Size(674, 288);
+			this.dgLathe.TabIndex = 1;
+			this.dgLathe.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
 																								   this.ikDataGridTableStyle1});
 			// 
 			// ikDataGridTableStyle1
 			// 
-			this.ikDataGridTableStyle1.DataGrid = this.dgInvoice;
+			this.ikDataGridTableStyle1.DataGrid = this.dgLathe;
 			this.ikDataGridTableStyle1.GridColumnStyles.AddRange(new System.Windows.Forms.DataGridColumnStyle[] {
 																													this.ikDataGridTextBoxColumn1,
 																													this.ikDataGridComboBoxColumn1,
@@ -1269,7 +1269,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tpBasicInfo.ResumeLayout(false);
 			this.tpBasicInfo.PerformLayout();
 			this.tpDetail.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.dgInvoice)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dgLathe)).EndInit();
 			this.ikPanel4.ResumeLayout(false);
 			this.ikPanel4.PerformLayout();
 			this.tbProduct.ResumeLayout(false);

@@ -191,7 +191,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 					}
 					Assert.Equal(Enumerable.Range(0, 3).Select(i => (mask & (1 << i)) != 0), types.Select(box => box.Checked));
 				}
-				System.Windows.Forms.DataGrid grid = Find<System.Windows.Forms.DataGrid>(form, "dgInvoice");
+				System.Windows.Forms.DataGrid grid = Find<System.Windows.Forms.DataGrid>(form, "dgLathe");
 				System.Windows.Forms.TabPage page = Find<System.Windows.Forms.TabPage>(form, "tpDetail");
 				Assert.Equal(Find<System.Windows.Forms.Control>(form, "ikPanel4").Bottom, grid.Top);
 				Assert.Equal(page.ClientSize.Height, grid.Bottom);
