@@ -24,14 +24,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		/// </summary>
 		private Infoking.BizPeri.Windows.Control.IKDataGridEx dgLathe;
 		private Infoking.Common.Windows.Control.IKPanel ikPanel4;
-		private Infoking.Common.Windows.Control.IKLabel lbAccount;
+		private Infoking.Common.Windows.Control.IKLabel lbBeginYear;
 		private Infoking.Common.Windows.Control.IKTextBox txtBeginYear;
 		/// <summary>
 		/// Last year's and this year's turnover are entered in units of ten thousand, as the
 		/// adjacent labels show.
 		/// </summary>
 		private Infoking.Common.Windows.Control.IKTextBox txtAccountLastYear;
-		private Infoking.Common.Windows.Control.IKLabel lbTax;
+		private Infoking.Common.Windows.Control.IKLabel lbTurnover;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel19;
 		private Infoking.Common.Windows.Control.IKDateTimePicker dtpDate;
 		private Infoking.Common.Windows.Control.IKLabel lbNo;
@@ -228,10 +228,10 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtAccountThisYear = new Infoking.Common.Windows.Control.IKTextBox();
 			this.ikLabel7 = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtEmplNum = new Infoking.Common.Windows.Control.IKTextBox();
-			this.lbAccount = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbBeginYear = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtBeginYear = new Infoking.Common.Windows.Control.IKTextBox();
 			this.txtAccountLastYear = new Infoking.Common.Windows.Control.IKTextBox();
-			this.lbTax = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbTurnover = new Infoking.Common.Windows.Control.IKLabel();
 			this.tbProduct = new System.Windows.Forms.TabPage();
 			this.ikLabel14 = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel13 = new Infoking.Common.Windows.Control.IKLabel();
@@ -776,10 +776,10 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikPanel4.Controls.Add(this.txtAccountThisYear);
 			this.ikPanel4.Controls.Add(this.ikLabel7);
 			this.ikPanel4.Controls.Add(this.txtEmplNum);
-			this.ikPanel4.Controls.Add(this.lbAccount);
+			this.ikPanel4.Controls.Add(this.lbBeginYear);
 			this.ikPanel4.Controls.Add(this.txtBeginYear);
 			this.ikPanel4.Controls.Add(this.txtAccountLastYear);
-			this.ikPanel4.Controls.Add(this.lbTax);
+			this.ikPanel4.Controls.Add(this.lbTurnover);
 			this.ikPanel4.Dock = System.Windows.Forms.DockStyle.Top;
 			this.ikPanel4.Location = new System.Drawing.Point(0, 0);
 			this.ikPanel4.Name = "ikPanel4";
@@ -883,15 +883,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtEmplNum.Size = new System.Drawing.Size(178, 25);
 			this.txtEmplNum.TabIndex = 14;
 			// 
-			// lbAccount
+			// lbBeginYear
 			// 
-			this.lbAccount.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbAccount.Location = new System.Drawing.Point(30, 15);
-			this.lbAccount.Name = "lbAccount";
-			this.lbAccount.Size = new System.Drawing.Size(80, 20);
-			this.lbAccount.TabIndex = 13;
-			this.lbAccount.Text = "创业年度：";
-			this.lbAccount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbBeginYear.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbBeginYear.Location = new System.Drawing.Point(30, 15);
+			this.lbBeginYear.Name = "lbBeginYear";
+			this.lbBeginYear.Size = new System.Drawing.Size(80, 20);
+			this.lbBeginYear.TabIndex = 13;
+			this.lbBeginYear.Text = "创业年度：";
+			this.lbBeginYear.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtBeginYear
 			// 
@@ -907,15 +907,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtAccountLastYear.Size = new System.Drawing.Size(154, 25);
 			this.txtAccountLastYear.TabIndex = 16;
 			// 
-			// lbTax
+			// lbTurnover
 			// 
-			this.lbTax.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbTax.Location = new System.Drawing.Point(10, 47);
-			this.lbTax.Name = "lbTax";
-			this.lbTax.Size = new System.Drawing.Size(114, 20);
-			this.lbTax.TabIndex = 15;
-			this.lbTax.Text = "年营业额：去年";
-			this.lbTax.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbTurnover.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbTurnover.Location = new System.Drawing.Point(10, 47);
+			this.lbTurnover.Name = "lbTurnover";
+			this.lbTurnover.Size = new System.Drawing.Size(114, 20);
+			this.lbTurnover.TabIndex = 15;
+			this.lbTurnover.Text = "年营业额：去年";
+			this.lbTurnover.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// tbProduct
 			// 
