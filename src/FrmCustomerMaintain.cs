@@ -86,11 +86,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn2;
 		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn3;
 		private Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn ikDataGridTextBoxColumn4;
-		/// <summary>
-		/// The tb-prefixed fields tbProduct and tbQuestion are TabPages, unlike tbNo and
-		/// tbCustomerNo, which are text buttons.
-		/// </summary>
-		private System.Windows.Forms.TabPage tbProduct;
+		private System.Windows.Forms.TabPage tpProduct;
 		private Infoking.Common.Windows.Control.IKCheckBox ckType12;
 		private Infoking.Common.Windows.Control.IKCheckBox ckType8;
 		private Infoking.Common.Windows.Control.IKCheckBox ckType4;
@@ -115,7 +111,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		/// </summary>
 		private Infoking.Common.Windows.Control.IKTextBox txtWX;
 		private Infoking.Common.Windows.Control.IKTextBox txtSY;
-		private System.Windows.Forms.TabPage tbQuestion;
+		private System.Windows.Forms.TabPage tpQuestion;
 		/// <summary>
 		/// Current processing problems fill the tab. The other-complaints grid is docked to the
 		/// bottom at 264 high.
@@ -232,7 +228,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtBeginYear = new Infoking.Common.Windows.Control.IKTextBox();
 			this.txtAccountLastYear = new Infoking.Common.Windows.Control.IKTextBox();
 			this.lbTurnover = new Infoking.Common.Windows.Control.IKLabel();
-			this.tbProduct = new System.Windows.Forms.TabPage();
+			this.tpProduct = new System.Windows.Forms.TabPage();
 			this.ikLabel14 = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel13 = new Infoking.Common.Windows.Control.IKLabel();
 			this.ckType12 = new Infoking.Common.Windows.Control.IKCheckBox();
@@ -254,7 +250,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtSY = new Infoking.Common.Windows.Control.IKTextBox();
 			this.txtProductType = new Infoking.Common.Windows.Control.IKTextBox();
 			this.ikLabel12 = new Infoking.Common.Windows.Control.IKLabel();
-			this.tbQuestion = new System.Windows.Forms.TabPage();
+			this.tpQuestion = new System.Windows.Forms.TabPage();
 			this.dgCurrentQuestion = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
 			this.ikDataGridTableStyle2 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
 			this.ikDataGridTextBoxColumn5 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
@@ -267,8 +263,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tpDetail.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dgLathe)).BeginInit();
 			this.ikPanel4.SuspendLayout();
-			this.tbProduct.SuspendLayout();
-			this.tbQuestion.SuspendLayout();
+			this.tpProduct.SuspendLayout();
+			this.tpQuestion.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dgCurrentQuestion)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.dgOtherQuestion)).BeginInit();
 			this.SuspendLayout();
@@ -461,8 +457,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// 
 			this.tcOperMan.Controls.Add(this.tpBasicInfo);
 			this.tcOperMan.Controls.Add(this.tpDetail);
-			this.tcOperMan.Controls.Add(this.tbProduct);
-			this.tcOperMan.Controls.Add(this.tbQuestion);
+			this.tcOperMan.Controls.Add(this.tpProduct);
+			this.tcOperMan.Controls.Add(this.tpQuestion);
 			this.tcOperMan.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tcOperMan.Location = new System.Drawing.Point(0, 172);
 			this.tcOperMan.Name = "tcOperMan";
@@ -917,36 +913,36 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.lbTurnover.Text = "年营业额：去年";
 			this.lbTurnover.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// tbProduct
+			// tpProduct
 			// 
-			this.tbProduct.BackColor = System.Drawing.Color.Lavender;
-			this.tbProduct.Controls.Add(this.ikLabel14);
-			this.tbProduct.Controls.Add(this.ikLabel13);
-			this.tbProduct.Controls.Add(this.ckType12);
-			this.tbProduct.Controls.Add(this.ckType8);
-			this.tbProduct.Controls.Add(this.ckType4);
-			this.tbProduct.Controls.Add(this.ckType11);
-			this.tbProduct.Controls.Add(this.ckType7);
-			this.tbProduct.Controls.Add(this.ckType3);
-			this.tbProduct.Controls.Add(this.ckType13);
-			this.tbProduct.Controls.Add(this.ckType9);
-			this.tbProduct.Controls.Add(this.ckType10);
-			this.tbProduct.Controls.Add(this.ckType5);
-			this.tbProduct.Controls.Add(this.ckType6);
-			this.tbProduct.Controls.Add(this.ckType1);
-			this.tbProduct.Controls.Add(this.ckType2);
-			this.tbProduct.Controls.Add(this.ikCheckBox4);
-			this.tbProduct.Controls.Add(this.txtWX);
-			this.tbProduct.Controls.Add(this.btnAdd);
-			this.tbProduct.Controls.Add(this.txtSY);
-			this.tbProduct.Controls.Add(this.txtProductType);
-			this.tbProduct.Controls.Add(this.ikLabel12);
-			this.tbProduct.Location = new System.Drawing.Point(4, 24);
-			this.tbProduct.Name = "tbProduct";
-			this.tbProduct.Padding = new System.Windows.Forms.Padding(3);
-			this.tbProduct.Size = new System.Drawing.Size(674, 407);
-			this.tbProduct.TabIndex = 7;
-			this.tbProduct.Text = "生产资料";
+			this.tpProduct.BackColor = System.Drawing.Color.Lavender;
+			this.tpProduct.Controls.Add(this.ikLabel14);
+			this.tpProduct.Controls.Add(this.ikLabel13);
+			this.tpProduct.Controls.Add(this.ckType12);
+			this.tpProduct.Controls.Add(this.ckType8);
+			this.tpProduct.Controls.Add(this.ckType4);
+			this.tpProduct.Controls.Add(this.ckType11);
+			this.tpProduct.Controls.Add(this.ckType7);
+			this.tpProduct.Controls.Add(this.ckType3);
+			this.tpProduct.Controls.Add(this.ckType13);
+			this.tpProduct.Controls.Add(this.ckType9);
+			this.tpProduct.Controls.Add(this.ckType10);
+			this.tpProduct.Controls.Add(this.ckType5);
+			this.tpProduct.Controls.Add(this.ckType6);
+			this.tpProduct.Controls.Add(this.ckType1);
+			this.tpProduct.Controls.Add(this.ckType2);
+			this.tpProduct.Controls.Add(this.ikCheckBox4);
+			this.tpProduct.Controls.Add(this.txtWX);
+			this.tpProduct.Controls.Add(this.btnAdd);
+			this.tpProduct.Controls.Add(this.txtSY);
+			this.tpProduct.Controls.Add(this.txtProductType);
+			this.tpProduct.Controls.Add(this.ikLabel12);
+			this.tpProduct.Location = new System.Drawing.Point(4, 24);
+			this.tpProduct.Name = "tpProduct";
+			this.tpProduct.Padding = new System.Windows.Forms.Padding(3);
+			this.tpProduct.Size = new System.Drawing.Size(674, 407);
+			this.tpProduct.TabIndex = 7;
+			this.tpProduct.Text = "生产资料";
 			// 
 			// ikLabel14
 			// 
@@ -1166,17 +1162,17 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikLabel12.Text = "主要生产类别：";
 			this.ikLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// tbQuestion
+			// tpQuestion
 			// 
-			this.tbQuestion.Controls.Add(this.dgCurrentQuestion);
-			this.tbQuestion.Controls.Add(this.dgOtherQuestion);
-			this.tbQuestion.Location = new System.Drawing.Point(4, 24);
-			this.tbQuestion.Name = "tbQuestion";
-			this.tbQuestion.Padding = new System.Windows.Forms.Padding(3);
-			this.tbQuestion.Size = new System.Drawing.Size(674, 407);
-			this.tbQuestion.TabIndex = 8;
-			this.tbQuestion.Text = "问题及意见";
-			this.tbQuestion.UseVisualStyleBackColor = true;
+			this.tpQuestion.Controls.Add(this.dgCurrentQuestion);
+			this.tpQuestion.Controls.Add(this.dgOtherQuestion);
+			this.tpQuestion.Location = new System.Drawing.Point(4, 24);
+			this.tpQuestion.Name = "tpQuestion";
+			this.tpQuestion.Padding = new System.Windows.Forms.Padding(3);
+			this.tpQuestion.Size = new System.Drawing.Size(674, 407);
+			this.tpQuestion.TabIndex = 8;
+			this.tpQuestion.Text = "问题及意见";
+			this.tpQuestion.UseVisualStyleBackColor = true;
 			// 
 			// dgCurrentQuestion
 			// 
@@ -1272,9 +1268,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			((System.ComponentModel.ISupportInitialize)(this.dgLathe)).EndInit();
 			this.ikPanel4.ResumeLayout(false);
 			this.ikPanel4.PerformLayout();
-			this.tbProduct.ResumeLayout(false);
-			this.tbProduct.PerformLayout();
-			this.tbQuestion.ResumeLayout(false);
+			this.tpProduct.ResumeLayout(false);
+			this.tpProduct.PerformLayout();
+			this.tpQuestion.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.dgCurrentQuestion)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dgOtherQuestion)).EndInit();
 			this.ResumeLayout(false);

@@ -207,7 +207,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 		[Fact]
 		public void ProductionTabTakesMultilineTextAndIndependentCategories()
 		{
-			using (FrmCustomerMaintain form = Open("tbProduct"))
+			using (FrmCustomerMaintain form = Open("tpProduct"))
 			{
 				foreach (string name in new[] { "txtProductType", "txtSY", "txtWX" })
 				{
@@ -233,13 +233,13 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 		[Fact]
 		public void QuestionsTabStacksCurrentProblemsAboveOtherProblems()
 		{
-			using (FrmCustomerMaintain form = Open("tbQuestion"))
+			using (FrmCustomerMaintain form = Open("tpQuestion"))
 			{
 				// 264 high as designed, scaled as the form scaled the 144-high header to the font.
 				double height = 264.0 * Find<System.Windows.Forms.Control>(form, "ikPanel2").Height / 144;
 				System.Windows.Forms.DataGrid current = Find<System.Windows.Forms.DataGrid>(form, "dgCurrentQuestion");
 				System.Windows.Forms.DataGrid other = Find<System.Windows.Forms.DataGrid>(form, "dgOtherQuestion");
-				System.Drawing.Rectangle area = Find<System.Windows.Forms.TabPage>(form, "tbQuestion").DisplayRectangle;
+				System.Drawing.Rectangle area = Find<System.Windows.Forms.TabPage>(form, "tpQuestion").DisplayRectangle;
 				Assert.Equal("现有加工问题", current.CaptionText);
 				Assert.Equal("其他问题", other.CaptionText);
 				Assert.Equal(area.Top, current.Top);
